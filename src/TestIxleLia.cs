@@ -9,6 +9,7 @@ using System.ServiceModel;
 using System.Xml;
 
 #pragma warning disable 1591
+namespace IxleLia {
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
 [System.SerializableAttribute()]
@@ -385,5 +386,6 @@ public class DeleteSendListRequest {
         this.MessageValidationInfo = MessageValidationInfo;
         this.ListName = ListName;
     }
+}
 }
 #pragma warning restore 1591

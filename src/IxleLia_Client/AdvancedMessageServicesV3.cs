@@ -8,6 +8,7 @@ namespace IxleLia_Client {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using IxleLia.DataTypes;
+    using IxleLia;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]

@@ -385,6 +385,7 @@ namespace IxleLia.Client.IxleLiaAdvancedV3 {
     }
 }
 
+namespace IxleLia {
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.ixlelia.com/services/", ConfigurationName="AdvancedMessageServicesSoap")]
 public interface AdvancedMessageServicesSoap {
@@ -471,4 +472,5 @@ public delegate void GetSendListMembersCompletedEventHandler(object sender, GetS
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
 public delegate void GetSendListsCompletedEventHandler(object sender, GetSendListsCompletedEventArgs e);
+}
 #pragma warning restore 1591

@@ -4,6 +4,7 @@ using System;
 using System.ServiceModel;
 
 
+namespace IxleLia {
 [GeneratedCode("wsdl", "4.0.30319.17929")]
 public delegate void GetSendTagsCompletedEventHandler(object sender, GetSendTagsCompletedEventArgs e);
 
@@ -25,7 +26,9 @@ public enum ListTypes {
     
     EmailAddresses,
 }
+}
 
+namespace IxleLia.Client.IxleLiaWebManagementV2 {
 [ServiceContractAttribute(Namespace="http://www.smsprovider.example/services/", ConfigurationName="WebManagementServicesSoap")]
 [GeneratedCode("System.ServiceModel", "4.0.0.0")]
 public interface WebManagementServicesSoap {
@@ -53,6 +56,7 @@ public interface WebManagementServicesSoap {
     [System.ServiceModel.OperationContractAttribute(Action="http://www.smsprovider.example/services/ManageSubscription", ReplyAction="*")]
     [System.ServiceModel.XmlSerializerFormatAttribute()]
     ManageSubscriptionResponse ManageSubscription(ManageSubscriptionRequest request);
+}
 }
 
 namespace IxleLia.Client.IxleLiaWebManagementV2 {
