@@ -9,8 +9,8 @@ namespace IxleLia.Tests
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
-    using System.Linq;
     using System.IO;
+    using System.Linq;
     using System.Net.Sockets;
     using System.Threading;
     using Xunit;

@@ -276,7 +276,8 @@ object Answer(Account account, Request request)
             {
                 return Error("No send list has that name.");
             }
-            var gone = request.Flag("DeleteAll") ? fromList.Count : fromList.RemoveAll(m => Rows(request.DataSet("ListDB")).Any(r => r.Number == m.Number));
+            var removing = request.Flag("DeleteAll") ? new List<Member>() : Rows(request.DataSet("ListDB"));
+            var gone = request.Flag("DeleteAll") ? fromList.Count : fromList.RemoveAll(m => removing.Any(r => r.Number == m.Number));
             if (request.Flag("DeleteAll"))
             {
                 fromList.Clear();
