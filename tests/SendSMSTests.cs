@@ -2,6 +2,7 @@ namespace IxleLia.Tests
 {
     using System;
     using System.Linq;
+    using IxleLia.Client.IxleLiaBasicV4;
     using IxleLia.DataTypes;
     using Xunit;
 
@@ -24,6 +25,18 @@ namespace IxleLia.Tests
             Assert.Equal(Numbers(3).Select(n => n.Number), messages.Select(m => m.CellNumber));
             Assert.Equal(new[] { 1, 2, 3 }, messages.Select(m => m.MessageID));
             Assert.All(messages, m => Assert.Equal(string.Empty, m.ErrorDescr));
+        }
+
+        [Fact]
+        public void TariffGoesOutWithTheMessage()
+        {
+            var wrapper = StandIn.Wrapper("15550100001");
+            var basic = new BasicInterfaceXMLV4SoapClient("BasicInterfaceXMLV4Soap");
+
+            var sent = wrapper.SendSMS(Numbers(1), "hello", 2, false).Single().Messages.Single();
+
+            var status = basic.GetSMSStatus(new MessageValidationInfo { UID = wrapper.UID }, sent.MessageID, 0, 0).GetXElement();
+            Assert.Equal(2, status.GetElementValue<int>("LanguageEncoding", 0));
         }
 
         [Fact]

@@ -282,7 +282,7 @@ namespace IxleLia.Client
                 try
                 {
                     results.Add(
-                        _basic.SendSMS(_basicValidationInfo, numList, msg, forceOptIn, delaySend, sendTime, queued, 0, msg.Length > 153)
+                        _basic.SendSMS(_basicValidationInfo, numList, msg, forceOptIn, delaySend, sendTime, queued, tariff, msg.Length > 153)
                             .GetXElement());
                 }
                 catch (Exception ex)

@@ -95,7 +95,7 @@ object Answer(Account account, Request request)
                     client = account.OptIn(number, string.Empty);
                 }
                 return client?.OptedIn == true
-                    ? Status(account.Send(number, request.Text("Message"), request.Flag("Queued"), request.Flag("DelaySend"), request.Time("SendTime")))
+                    ? Status(account.Send(number, request.Text("Message"), request.Flag("Queued"), request.Flag("DelaySend"), request.Time("SendTime"), request.Number("LanguageEncoding")))
                     : new object[] { new XElement("CellNumber", number), new XElement("Status", "Error"), new XElement("ErrorDescr", "The number is not opted in.") };
             }).ToList());
         case "GetSMSStatus":
@@ -318,6 +318,7 @@ object[] Status(Mt message) => new object[]
     new XElement("CellNumber", message.Number),
     new XElement("Status", message.Kind),
     new XElement("SendTime", message.Time),
+    new XElement("LanguageEncoding", message.LanguageEncoding),
 };
 
 object SendResult(List<object[]> entries) =>
@@ -325,7 +326,7 @@ object SendResult(List<object[]> entries) =>
         .Concat(entries.Select(e => new XElement("Message", e)));
 
 object SendToEach(Account account, Request request, IEnumerable<Client> clients) =>
-    SendResult(clients.ToList().Select(c => Status(account.Send(c.Number, request.Text("msg"), false, request.Flag("DelaySend"), request.Time("SendTime")))).ToList());
+    SendResult(clients.ToList().Select(c => Status(account.Send(c.Number, request.Text("msg"), false, request.Flag("DelaySend"), request.Time("SendTime"), request.Number("LanguageEncoding")))).ToList());
 
 object[] SubscriberElements(Subscription s) => new object[]
 {
@@ -441,9 +442,9 @@ class Account(string uid)
         return client;
     }
 
-    public Mt Send(string number, string message, bool queued, bool deferred, DateTime sendTime)
+    public Mt Send(string number, string message, bool queued, bool deferred, DateTime sendTime, int languageEncoding = 0)
     {
-        var mt = new Mt(Sent.Count + 1, queued ? "Queued" : deferred ? "Deferred" : "Sent", number, message, deferred && !queued ? sendTime : DateTime.Now);
+        var mt = new Mt(Sent.Count + 1, queued ? "Queued" : deferred ? "Deferred" : "Sent", number, message, deferred && !queued ? sendTime : DateTime.Now, languageEncoding);
         Sent.Add(mt);
         return mt;
     }
@@ -474,6 +475,6 @@ class Subscription
 
 record Member(string Number, string Carrier);
 
-record Mt(int Id, string Kind, string Number, string Message, DateTime Time);
+record Mt(int Id, string Kind, string Number, string Message, DateTime Time, int LanguageEncoding);
 
 record Mo(int Id, string Number, string Message, DateTime Time);
