@@ -67,15 +67,13 @@ namespace IxleLia.Client
 		public SendListDeleteResponse DeleteSendList(string listName)
         {
             var xn = _advancedv3.DeleteSendList(this._advancedValidationInfo, listName);
-            var slr = new SendListDeleteResponse(xn.GetXElement());
-            return slr;
+            return new SendListDeleteResponse(xn.GetXElement());
         }
 
         public SendListMemberDelResponse DeleteSendListMembers(string listName, IEnumerable<CellNumber> numbers, bool deleteAll)
         {
             var xn = _advancedv3.DeleteSendListMembers(this._advancedValidationInfo, listName, new CellNumbersList(numbers), deleteAll);
-            var slr = new SendListMemberDelResponse(xn.GetXElement());
-            return slr;
+            return new SendListMemberDelResponse(xn.GetXElement());
         }
 
 		public ManageTagsResult ManageSendTags(int command, string cellNumber, IEnumerable<string> tags)
@@ -84,15 +82,13 @@ namespace IxleLia.Client
             tags = tags.Select(s => new string(s.Where(c => !"'<>\"".Contains(c)).ToArray())).ToList();
 
             var tagList = string.Join(",", tags);
-            var mtr = new ManageTagsResult(_advancedv3.ManageSendTags(this._advancedValidationInfo, command, cellNumber, tagList).GetXElement());
-			return mtr;
+            return new ManageTagsResult(_advancedv3.ManageSendTags(this._advancedValidationInfo, command, cellNumber, tagList).GetXElement());
         }
 
         public MergeSendResponse MergeSendList(string listName, IEnumerable<CellNumber> numbers, bool createList)
         {
             var xn = _advancedv3.MergeSendList(this._advancedValidationInfo, listName, new CellNumbersList(numbers), createList);
-            var slr = new MergeSendResponse(xn.GetXElement());
-            return slr;
+            return new MergeSendResponse(xn.GetXElement());
         }
 
         public SendListResult SendToSendList(string listName, string msg, bool delaySend, DateTime sendTime)
@@ -102,14 +98,14 @@ namespace IxleLia.Client
 
         public List<MOData> GetMOData(int count, int lastReceiveID)
         {
-            var xn = _advancedv3.GetMOData(this._advancedValidationInfo, count, lastReceiveID);
-            return (from DataRow dr in xn.Tables[0].Rows select new MOData(dr)).ToList();
+            var ds = _advancedv3.GetMOData(this._advancedValidationInfo, count, lastReceiveID);
+            return (from DataRow dr in ds.Tables[0].Rows select new MOData(dr)).ToList();
         }
 
         public List<MTData> GetMTData(int count, int lastSendID, bool returnMessage)
         {
-            var xn = _advancedv3.GetMTData(this._advancedValidationInfo, count, lastSendID, returnMessage);
-            return (from DataRow dr in xn.Tables[0].Rows select new MTData(dr)).ToList();
+            var ds = _advancedv3.GetMTData(this._advancedValidationInfo, count, lastSendID, returnMessage);
+            return (from DataRow dr in ds.Tables[0].Rows select new MTData(dr)).ToList();
         }
 
         public List<ClientListMember> GetClientListMembers()
@@ -118,25 +114,25 @@ namespace IxleLia.Client
             try
             {
                 int pageNum = 1;
-                var xn = _advancedv3.GetNextClientPage(_advancedValidationInfo, pageNum, ListTypes.CellNumbers);
+                var ds = _advancedv3.GetNextClientPage(_advancedValidationInfo, pageNum, ListTypes.CellNumbers);
                 pageNum++;
-                while (xn.Tables[0].Rows.Count > 0)
+                while (ds.Tables[0].Rows.Count > 0)
                 {
                     // convert rows into list of numbers and add to result
-                    if (xn.Tables[0].Rows.Count > 0)
+                    if (ds.Tables[0].Rows.Count > 0)
                     {
-                        var m = (from DataRow dr in xn.Tables[0].Rows select new ClientListMember(dr));
+                        var m = (from DataRow dr in ds.Tables[0].Rows select new ClientListMember(dr));
                         ms.AddRange(m);
                     }
 
                     // get next page of Client List
-                    xn = _advancedv3.GetNextClientPage(_advancedValidationInfo, pageNum, ListTypes.CellNumbers);
+                    ds = _advancedv3.GetNextClientPage(_advancedValidationInfo, pageNum, ListTypes.CellNumbers);
                     pageNum++;
                 }
             }
-            catch (Exception xx)
+            catch (Exception ex)
             {
-                Console.WriteLine(xx);
+                Console.WriteLine(ex);
                 throw;
             }
             return ms;
@@ -144,8 +140,8 @@ namespace IxleLia.Client
 
         public List<SendListMember> GetSendListMembers(string listName)
         {
-            var xn = _advancedv3.GetSendListMembers(this._advancedValidationInfo, listName);
-            return (from DataRow dr in xn.Tables[0].Rows select new SendListMember(dr)).ToList();
+            var ds = _advancedv3.GetSendListMembers(this._advancedValidationInfo, listName);
+            return (from DataRow dr in ds.Tables[0].Rows select new SendListMember(dr)).ToList();
         }
 
         public List<SendList> GetSendLists()
@@ -158,19 +154,19 @@ namespace IxleLia.Client
         {
             List<TagObject> result = new List<TagObject>();
             int pageNum = 1;
-            var xn = _advancedv3.GetNextSendTags(_advancedValidationInfo, pageNum);
+            var ds = _advancedv3.GetNextSendTags(_advancedValidationInfo, pageNum);
             pageNum++;
-            while (xn.Tables[0].Rows.Count > 0)
+            while (ds.Tables[0].Rows.Count > 0)
             {
                 // convert rows into list of tags and add to result
-                if (xn.Tables[0].Rows.Count > 0)
+                if (ds.Tables[0].Rows.Count > 0)
                 {
-                    var m = (from DataRow dr in xn.Tables[0].Rows select new TagObject(dr));
+                    var m = (from DataRow dr in ds.Tables[0].Rows select new TagObject(dr));
                     result.AddRange(m);
                 }
 
                 // get next page of tags
-                xn = _advancedv3.GetNextSendTags(_advancedValidationInfo, pageNum);
+                ds = _advancedv3.GetNextSendTags(_advancedValidationInfo, pageNum);
                 pageNum++;
             }
             return result;
@@ -179,29 +175,25 @@ namespace IxleLia.Client
         public AccountData GetAccountData()
         {
             var xn = _basic.GetAccountData(_basicValidationInfo);
-            var mda = new AccountData(xn.GetXElement());
-            return mda;
+            return new AccountData(xn.GetXElement());
         }
 
         public AccountStats GetCounts()
         {
             var xn = _basic.GetCounts(_basicValidationInfo);
-            var acs = new AccountStats(xn.GetXElement());
-            return acs;
+            return new AccountStats(xn.GetXElement());
         }
 
         public SMSStatus GetSMSStatus(int messageID, int queueID, int deferID)
         {
             var xn = _basic.GetSMSStatus(_basicValidationInfo, messageID, queueID, deferID);
-            var mss = new SMSStatus(xn.GetXElement());
-            return mss;
+            return new SMSStatus(xn.GetXElement());
         }
 
         public CellNumber LookupCarrier(string phoneNumber)
         {
             var xn = _basic.LookupCarrier(_basicValidationInfo, phoneNumber);
-            var c = new CellNumber(xn.GetXElement());
-            return c;
+            return new CellNumber(xn.GetXElement());
         }
 
 		public SendSMSResultList SendSMS(string number, string msg)
@@ -248,9 +240,8 @@ namespace IxleLia.Client
             // or just send all the numbers at once in batches of 10 if not a queued post and CarrierLookup is true
             foreach (var c in carrierList)
             {
-                var grp = c;
                 var t = cellList
-                    .Where(num => carrierList.Count == 1 || num.CarrierCode == grp)
+                    .Where(num => carrierList.Count == 1 || num.CarrierCode == c)
                      .ToList();
                 results.AddRange(ProcessNumberList(t, batchSize, msg, c, tariff, carrierLookup, forceOptIn, delaySend, sendTime, queued));
             }
